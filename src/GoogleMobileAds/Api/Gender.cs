@@ -1,0 +1,14 @@
+namespace GoogleMobileAds.Api
+{
+    public enum Gender
+    {
+        /// <summary>
+        /// Unknown is 0, the default when no gender is set.
+        /// </summary>
+        Unknown = 0,
+
+        Male = 1,
+
+        Female = 2,
+    }
+}

@@ -1,0 +1,32 @@
+namespace GoogleMobileAds.Common
+{
+    using System;
+    using GoogleMobileAds.Api;
+
+    internal interface IBannerClient
+    {
+        event EventHandler<EventArgs> OnAdLoaded;
+
+        event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
+
+        event EventHandler<EventArgs> OnAdOpening;
+
+        event EventHandler<EventArgs> OnAdClosed;
+
+        event EventHandler<EventArgs> OnAdLeavingApplication;
+
+        /// <summary>
+        /// Position takes one of the AdPosition anchors. Load results arrive through OnAdLoaded or
+        /// OnAdFailedToLoad.
+        /// </summary>
+        void CreateBannerView(string adUnitId, AdSize adSize, AdPosition position);
+
+        void LoadAd(AdRequest request);
+
+        void ShowBannerView();
+
+        void HideBannerView();
+
+        void DestroyBannerView();
+    }
+}
