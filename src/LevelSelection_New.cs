@@ -2,6 +2,12 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class LevelSelection_New : MonoBehaviour {
+	// The twenty mission buttons; each object carries a Button.
+	public GameObject level1, level2, level3, level4, level5, level6, level7, level8, level9, level10;
+	public GameObject level11, level12, level13, level14, level15, level16, level17, level18, level19, level20;
+	// The picked mission, named as its scene: "Mission1" ... "Mission20".
+	public string CurrentLevel;
+
 	// Use this for initialization
 	void Start () {
 		// PlayerPrefs.GetInt returns 0 for an absent key, so the second test is always true when
@@ -522,5 +528,10 @@ public partial class LevelSelection_New : MonoBehaviour {
 			// time this screen starts, and nothing in this method hides it again.
 			AdsManager.Instance.showBanner ();
 		}
+	}
+
+	// Opens the picked mission's scene.
+	void Display () {
+		Application.LoadLevel (CurrentLevel);
 	}
 }

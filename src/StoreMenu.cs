@@ -36,7 +36,7 @@ public class StoreMenu : MonoBehaviour {
         st = this; 
         Counter = 0;
 
-        if (Counter == 0) {
+        if (PlayerPrefs.GetInt("GUNS") == 0) {
             PlayerPrefs.SetInt("GUNS", 1);
         }
 
@@ -254,7 +254,7 @@ public class StoreMenu : MonoBehaviour {
 
         else if (selected_Gun == 1) {
         
-            if (PlayerPrefs.GetInt("CashKey") >= 300 && PlayerPrefs.GetInt("CashKey") < 700)
+            if (PlayerPrefs.GetInt("CashKey") >= 300)
             {
 
                 print("Item Purchased");

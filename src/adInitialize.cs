@@ -168,7 +168,7 @@ public class adInitialize : MonoBehaviour
     }
 
     public void bundleFromURL() { 
-        Application.OpenURL("https://play.google.com/store/search?q&hl=en" +Application.bundleIdentifier);
+        Application.OpenURL("https://play.google.com/store/search?q=" + Application.bundleIdentifier + "&hl=en");
     
     }
 
