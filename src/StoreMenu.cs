@@ -192,8 +192,8 @@ public class StoreMenu : MonoBehaviour {
             StartButton.gameObject.SetActive(true);
             Selected.gameObject.SetActive(true);
             PriceTextBox.text = "100";
-            ClipSize.text = "20";
-            GunFeatures.text = "AutoFire";
+            ClipSize.text = "05";
+            GunFeatures.text = "Manual";
 
 
         }

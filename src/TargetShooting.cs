@@ -30,8 +30,11 @@ public class TargetShooting : MonoBehaviour {
 		TargetShow ++;
 		Destroy(Target, 0.000001f);
 		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget1, transform.position, transform.rotation);
+		Destroy(InstentiateOBj, time);
 		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget2, transform.position, transform.rotation);
+		Destroy(InstentiateOBj, time);
 		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget3, transform.position, transform.rotation);
+		Destroy(InstentiateOBj, time);
 		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget4, transform.position, transform.rotation);
 		Destroy(InstentiateOBj, time);
 	}

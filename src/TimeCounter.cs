@@ -57,7 +57,7 @@ public class TimeCounter : MonoBehaviour {
         int milliseconds = Mathf.FloorToInt(RemainingTime * 100F);
         milliseconds -= (seconds * 100);
         
-        mins.text = string.Format("{00:00}", (minutes + ":"));
+        mins.text = string.Format("{00:00}", minutes) + ":";
         secs.text = string.Format("{00:00}", seconds);
         
     }

@@ -20,7 +20,7 @@ public class MissionTests : HostTest
         TimeCounter timer = Find<TimeCounter>();
 
         Run("wait:2.5");
-        Assert.Equal(("1:", "27"), (timer.mins.text, timer.secs.text));
+        Assert.Equal(("01:", "27"), (timer.mins.text, timer.secs.text));
 
         Run("wait:86");
         Assert.False(TimeCounter.LevelFailed_Bool);
@@ -41,7 +41,7 @@ public class MissionTests : HostTest
         Run("wait:91");
 
         Assert.False(TimeCounter.LevelFailed_Bool);
-        Assert.Equal(("0:", "00"), (Find<TimeCounter>().mins.text, Find<TimeCounter>().secs.text));
+        Assert.Equal(("00:", "00"), (Find<TimeCounter>().mins.text, Find<TimeCounter>().secs.text));
     }
 
     [Fact]
@@ -60,8 +60,7 @@ public class MissionTests : HostTest
         Assert.All(pieces, p => Assert.Equal(place.ToString(), p.transform.position.ToString()));
 
         Run("wait:2");
-        Assert.Equal(new[] { "TargetPiece1(Clone)", "TargetPiece2(Clone)", "TargetPiece3(Clone)" },
-            Engine.Objects.Where(o => o.name.StartsWith("TargetPiece")).Select(o => o.name));
+        Assert.DoesNotContain(Engine.Objects, o => o.name.StartsWith("TargetPiece"));
     }
 
     [Fact]

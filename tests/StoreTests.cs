@@ -47,6 +47,10 @@ public class StoreTests : HostTest
 
         Run("GunShow_previous");
         Assert.Equal(("M24SemiName", "300"), (store.NameFieldImage.sprite.name, store.PriceTextBox.text));
+
+        Run("GunShow_previous");
+        Assert.Equal(("M24Name", "100", "05", "Manual"),
+            (store.NameFieldImage.sprite.name, store.PriceTextBox.text, store.ClipSize.text, store.GunFeatures.text));
     }
 
     [Fact]

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         protected readonly string kind;
 
@@ -29,6 +29,11 @@ namespace UnityEngine
                 return (ReturnType)(object)(found ? new AndroidJavaObject("android.content.Intent") : null);
             }
             throw new Exception("java.lang.NoSuchMethodError: no method " + methodName + " in " + kind);
+        }
+
+        /// <summary>Releases the Java reference; the stand-in holds none.</summary>
+        public void Dispose()
+        {
         }
     }
 
