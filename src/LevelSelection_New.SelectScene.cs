@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
-using UnityEngine.UI;
 
 public partial class LevelSelection_New : MonoBehaviour {
 
