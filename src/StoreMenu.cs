@@ -28,8 +28,8 @@ public class StoreMenu : MonoBehaviour {
     /// <summary>
     /// These flags are static, so they last across scene loads but are lost when the app restarts.
     /// </summary>
-    static bool is_purchased1;
-    static bool is_purchased2;
+    static bool sniperRiflePurchased;
+    static bool m24SemiPurchased;
     int selected_Gun;
     // Use this for initialization
     void Start () {
@@ -53,7 +53,7 @@ public class StoreMenu : MonoBehaviour {
             GunFeatures.text = "Manual";
         }
 
-        if (PlayerPrefs.GetInt("GUNS") == 2 && is_purchased2) {
+        if (PlayerPrefs.GetInt("GUNS") == 2 && m24SemiPurchased) {
 
             Buy.gameObject.SetActive(false);
             StartButton.gameObject.SetActive(true);
@@ -62,7 +62,7 @@ public class StoreMenu : MonoBehaviour {
             GunFeatures.text = "AutoFire";
 
         }
-        if (PlayerPrefs.GetInt("GUNS") == 3 && is_purchased1) {
+        if (PlayerPrefs.GetInt("GUNS") == 3 && sniperRiflePurchased) {
             Buy.gameObject.SetActive(false);
             StartButton.gameObject.SetActive(true);
             Selected.gameObject.SetActive(true);
@@ -244,7 +244,7 @@ public class StoreMenu : MonoBehaviour {
             StartButton.gameObject.SetActive(true);
             Selected.gameObject.SetActive(true);
             PlayerPrefs.SetInt("GUNS", 3);
-            is_purchased1 = true;
+            sniperRiflePurchased = true;
             // The deduction runs only after the balance check passes, so this purchase cannot push
             // CashKey below zero.
             PlayerPrefs.SetInt("CashKey", PlayerPrefs.GetInt("CashKey") - 700);
@@ -264,7 +264,7 @@ public class StoreMenu : MonoBehaviour {
                 StartButton.gameObject.SetActive(true);
                 Selected.gameObject.SetActive(true);
                 PlayerPrefs.SetInt("GUNS", 2);
-                is_purchased2 = true;
+                m24SemiPurchased = true;
                 PlayerPrefs.SetInt("CashKey", PlayerPrefs.GetInt("CashKey") - 300);
                 TotalCashInHand.text = PlayerPrefs.GetInt("CashKey").ToString();
                 print(TotalCashInHand.text);
