@@ -8,7 +8,7 @@ public class TimeCounter : MonoBehaviour {
 	public static bool time_pause = true;
 
     private float elapsed;
-    float t;
+    float startTime;
     public float gameTime;
     public float RemainingTime=0;
 
@@ -22,7 +22,7 @@ public class TimeCounter : MonoBehaviour {
         LevelFailed_Bool = false;
         LevelComplete_Bool = true;
         IsTimerStart = true;
-        t = Time.time;
+        startTime = Time.time;
         RemainingTime = 0;
         elapsed = 0.0f;
     }
@@ -39,7 +39,7 @@ public class TimeCounter : MonoBehaviour {
 
     void LateUpdate() {
         Enemy = GameObject.FindGameObjectsWithTag("Enemy");
-        elapsed = Time.time - t;
+        elapsed = Time.time - startTime;
         RemainingTime = gameTime - elapsed;
 
         if (RemainingTime < 0)
@@ -54,11 +54,9 @@ public class TimeCounter : MonoBehaviour {
         // Example: 125.7 s remaining gives minutes 2 and seconds 5.
         int minutes = Mathf.FloorToInt(RemainingTime / 60F);
         int seconds = Mathf.FloorToInt(RemainingTime - minutes * 60);
-        int milliseconds = Mathf.FloorToInt(RemainingTime * 100F);
-        milliseconds -= (seconds * 100);
         
-        mins.text = string.Format("{00:00}", minutes) + ":";
-        secs.text = string.Format("{00:00}", seconds);
+        mins.text = string.Format("{0:00}", minutes) + ":";
+        secs.text = string.Format("{0:00}", seconds);
         
     }
 
