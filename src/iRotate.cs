@@ -11,7 +11,7 @@ public class iRotate : MonoBehaviour {
 	void Update () {
 	
 		// Turns one degree per frame around y, so the spin rate follows the frame rate.
-		transform.gameObject.transform.Rotate(0f, -1f, 0f);
+		transform.Rotate(0f, -1f, 0f);
 	  
 	}
 }
