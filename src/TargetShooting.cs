@@ -6,7 +6,7 @@ public class TargetShooting : MonoBehaviour {
 	 public GameObject  DestroyedTarget3;
 	 public GameObject  DestroyedTarget4;
 	private float time=2;
-	private GameObject InstentiateOBj;
+	private GameObject InstantiatedObj;
 	public GameObject Target;
 	public int TotalCount;
 	/// <summary>
@@ -29,13 +29,13 @@ public class TargetShooting : MonoBehaviour {
 		AssignedValue --;
 		TargetShow ++;
 		Destroy(Target, 0.000001f);
-		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget1, transform.position, transform.rotation);
-		Destroy(InstentiateOBj, time);
-		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget2, transform.position, transform.rotation);
-		Destroy(InstentiateOBj, time);
-		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget3, transform.position, transform.rotation);
-		Destroy(InstentiateOBj, time);
-		InstentiateOBj=(GameObject)Instantiate(DestroyedTarget4, transform.position, transform.rotation);
-		Destroy(InstentiateOBj, time);
+		InstantiatedObj=(GameObject)Instantiate(DestroyedTarget1, transform.position, transform.rotation);
+		Destroy(InstantiatedObj, time);
+		InstantiatedObj=(GameObject)Instantiate(DestroyedTarget2, transform.position, transform.rotation);
+		Destroy(InstantiatedObj, time);
+		InstantiatedObj=(GameObject)Instantiate(DestroyedTarget3, transform.position, transform.rotation);
+		Destroy(InstantiatedObj, time);
+		InstantiatedObj=(GameObject)Instantiate(DestroyedTarget4, transform.position, transform.rotation);
+		Destroy(InstantiatedObj, time);
 	}
 }
