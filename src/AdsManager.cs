@@ -61,7 +61,7 @@ public class AdsManager : MonoBehaviour
         interstitial.LoadAd(Request());
     }
 
-    public void ShowInterstitail()
+    public void ShowInterstitial()
     {
         if (interstitial.IsLoaded())
         {
@@ -141,7 +141,7 @@ public class AdsManager : MonoBehaviour
         largeNativeAd.Hide();
     }
 
-    public void InitUnityadd(string id)
+    public void InitUnityAds(string id)
     {
         Advertisement.Initialize(id);
     }
@@ -192,12 +192,12 @@ public class AdsManager : MonoBehaviour
         }
     }
 
-    public void LoadApLovinRewardedVideo()
+    public void LoadAppLovinRewardedVideo()
     {
         AppLovin.LoadRewardedInterstitial();
     }
 
-    public void ShowApLovinRewardedVideo()
+    public void ShowAppLovinRewardedVideo()
     {
         if (AppLovin.IsIncentInterstitialReady())
         {

@@ -56,7 +56,7 @@ public class adInitialize : MonoBehaviour
             AdsManager.BannerAtLeft = true;
             AdsManager.Instance.initAdmobBanner(BannerId);
             AdsManager.Instance.initAdmobInterstitial(InterstitialId);
-            AdsManager.Instance.InitUnityadd(unityid);
+            AdsManager.Instance.InitUnityAds(unityid);
             AdsManager.Instance.InitHeyzap(heyzappid);
             AdsManager.Instance.InitAppLovin(AppLovin_sdk_Key);
             // AppLovin is initialised with its SDK key before the first ad load.
@@ -64,7 +64,7 @@ public class adInitialize : MonoBehaviour
             AdsManager.Instance.initSmallNativeAd(smallNativeID, smallwidth,smallheight, smallNativePosition);
             AdsManager.Instance.initMediumNativeAd(mediumNativeID, mediumwidth,mediumheight, mediumNativePosition);
             AdsManager.Instance.initLargeNativeAd(largeNativeID,largewidth, largeheight, largeNativePosition);
-            AdsManager.Instance.LoadApLovinRewardedVideo();
+            AdsManager.Instance.LoadAppLovinRewardedVideo();
 
         
         }
@@ -127,7 +127,7 @@ public class adInitialize : MonoBehaviour
     }
     public void showAdmobInterstitial()
     {
-        AdsManager.Instance.ShowInterstitail();
+        AdsManager.Instance.ShowInterstitial();
     }
 
 
@@ -135,8 +135,8 @@ public class adInitialize : MonoBehaviour
     {
 
         // com.android.vending is the Play Store package name.
-        bool inst = IsAppInstalled("com.android.vending");
-        stateText.text = inst + ": found";
+        bool installed = IsAppInstalled("com.android.vending");
+        stateText.text = installed + ": found";
     }
 
     /// <summary>
@@ -145,9 +145,9 @@ public class adInitialize : MonoBehaviour
     /// </summary>
     public bool IsAppInstalled(string bundleID)
     {
-        using AndroidJavaClass up = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-        using AndroidJavaObject ca = up.GetStatic<AndroidJavaObject>("currentActivity");
-        using AndroidJavaObject packageManager = ca.Call<AndroidJavaObject>("getPackageManager");
+        using AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+        using AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+        using AndroidJavaObject packageManager = currentActivity.Call<AndroidJavaObject>("getPackageManager");
         Debug.Log(" ********LaunchOtherApp ");
         AndroidJavaObject launchIntent = null;
         try
@@ -188,7 +188,7 @@ public class adInitialize : MonoBehaviour
 
     public void showRewardedApplovin() {
     
-        AdsManager.Instance.ShowApLovinRewardedVideo();
+        AdsManager.Instance.ShowAppLovinRewardedVideo();
     }
 
     public void showHeyzap() {
